@@ -1,0 +1,9 @@
+namespace Monetization.Payments.PaymentExperiment
+{
+	/// <summary>
+	/// The pricing experiment a buyer is put in.
+	/// </summary>
+	public class PaymentExperiment
+	{
+	}
+}
